@@ -7,7 +7,7 @@ public class hoaheader : MonoBehaviour {
 	void Start () {
         // Requires a CanvasScaler on this object.
         CanvasScaler cs = GetComponent<CanvasScaler>();
-        float userRecordedAspect = ((float)Screen.height / (float)Screen.width);
+        float userRecordedAspect = (float)Screen.height / Screen.width;
         // Rounding to two places makes 1.996 count as 2.
         userRecordedAspect = (float)System.Math.Round(userRecordedAspect, 2);
         if (userRecordedAspect >= 2f)//if user is are 18:9 aspect

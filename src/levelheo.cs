@@ -5,7 +5,7 @@ public class levelheo : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        float userRecordedAspect = ((float)Screen.height / (float)Screen.width);
+        float userRecordedAspect = (float)Screen.height / Screen.width;
         userRecordedAspect = (float)System.Math.Round(userRecordedAspect, 2);
         if (userRecordedAspect >= 2f)//if user is are 18:9 aspect
         {
